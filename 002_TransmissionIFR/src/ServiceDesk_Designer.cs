@@ -6,7 +6,7 @@ namespace TransmissionIFR
     /// views vwIsisStations and vwPcdcUsers. A single instance tracks every entity it loads or adds
     /// until it is disposed.
     /// </summary>
-    public class IFRScorecardEntities : global::System.Data.Objects.ObjectContext
+    public partial class IFRScorecardEntities : global::System.Data.Objects.ObjectContext
     {
         #region Private Fields
     
@@ -907,8 +907,9 @@ namespace TransmissionIFR
                 // The key is compared with the string != operator, which is ordinal, so a change
                 // in letter case alone counts as a new key and is reported. Assigning an equal
                 // string skips the notifications, so re-setting the key of an attached entity
-                // leaves its state untouched.
-                if (this._UserId != value)
+                // leaves its state untouched. A null always goes on to be refused below, even on a
+                // new object whose key is still null.
+                if (this._UserId != value || value == null)
                 {
                     // The notifications bracket the assignment in the same order as for ProjectID,
                     // so the original key is captured first.
